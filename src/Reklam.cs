@@ -24,7 +24,7 @@
                 if(pauseGame)
                 {
                     GameManager.GetGameManager().getBall().getCircle().DestroyObstacles();
-                    GameManager.GetGameManager().getBall().GetCircle().canDestroy = false;
+                    GameManager.GetGameManager().getBall().getCircle().canDestroy = false;
                 }
             } else {
                 // When no ad is ready, this call shows nothing and only requests a load.

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Ball : MonoBehaviour {
+    public Circle circle;
+
+    public Circle getCircle () {
+        return circle;
+    }
+}
