@@ -4,12 +4,11 @@ using UnityEngine;
 public class Example {
     // Plays the Unity scene's part.
     public static void Main () {
-        Circle circle = new Circle { obstacles = new List<GameObject> { new GameObject() } };
-        GameManager gameManager = new GameManager { ball = new Ball { circle = circle } };
-        gameManager.SendMessage("Awake");
+        new GameManager { ball = new Ball { circle = new Circle { obstacles = new List<GameObject> { new GameObject() } } } }.SendMessage("Awake");
         Reklam reklam = new Reklam();
         reklam.SendMessage("Start");
         reklam.ReklamiGoster(true);
+        GoogleMobileAds.Api.InterstitialAd.Close(null, null);
         reklam.ReklamiGoster(true);
     }
 }

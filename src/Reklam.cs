@@ -33,6 +33,7 @@
         }
     
         public void YeniReklamAl(object sender, EventArgs args) {
+            loading = false;
             AdRequest request = new AdRequest.Builder ().Build ();
             reklamObjesi.LoadAd(request);
         }

@@ -28,6 +28,7 @@ public class AdRequest {
 }
 
 public class InterstitialAd {
+    public static EventHandler Close;
     private bool loaded;
     public event EventHandler AdClosed;
 
@@ -45,7 +46,7 @@ public class InterstitialAd {
     public void Show () {
         Console.WriteLine("ad shown");
         loaded = false;
-        AdClosed(this, EventArgs.Empty);
+        Close = AdClosed;
     }
 }
 }
